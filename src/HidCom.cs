@@ -35,8 +35,7 @@ namespace AlneTix
         
         /// <summary>
         /// One acknowledgement flag per reply command byte, indexed by the raw byte in frame[1].
-        /// Write commands use the 0x80-and-above half of the table. The array has 255 entries, so
-        /// index 255 is out of range and would throw.
+        /// Write commands use the 0x80-and-above half of the table.
         /// </summary>
         public bool[] AckTable;
 
@@ -52,12 +51,12 @@ namespace AlneTix
             cDev.map_buffer = new byte[Marshal.SizeOf(cDev.map)];
             cDev.InfoFrame_buffer = new byte[Marshal.SizeOf(cDev.InfoFrame)];
 
-            AckTable = new bool[255];
+            AckTable = new bool[256];
             ResetAllAck();
 
         }
         /// <summary>
-        /// No range check here: cmd must be 0..254 or the array access throws.
+        /// No range check here: cmd must be 0..255 or the array access throws.
         /// </summary>
         public void SetAckVal(int cmd, bool val)
         {

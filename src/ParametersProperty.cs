@@ -1052,6 +1052,9 @@ namespace AlneTix
                     _pProfile_pos_max = value;
                     //-------------------------
                     m_parent.mHidCom.UCMD_W_Request((int)MainForm.UsbRequestNumber.USB__SP_P_POSITION);
+                    // Read back, so both text boxes of the pair show what the drive holds. The
+                    // other profile setters below do the same.
+                    m_parent.mHidCom.UCMD_RW_Request((int)MainForm.UsbRequestNumber.USB__SP_P_POSITION);
                 }
             }
         }
@@ -1073,6 +1076,7 @@ namespace AlneTix
                     _pProfile_vel_max = value;
                     //-------------------------
                     m_parent.mHidCom.UCMD_W_Request((int)MainForm.UsbRequestNumber.USB__SP_P_VELOCITY);
+                    m_parent.mHidCom.UCMD_RW_Request((int)MainForm.UsbRequestNumber.USB__SP_P_VELOCITY);
                 }
             }
         }
@@ -1094,6 +1098,7 @@ namespace AlneTix
                     _pProfile_acc_max = value;
                     //-------------------------
                     m_parent.mHidCom.UCMD_W_Request((int)MainForm.UsbRequestNumber.USB__SP_P_ACCELERATION);
+                    m_parent.mHidCom.UCMD_RW_Request((int)MainForm.UsbRequestNumber.USB__SP_P_ACCELERATION);
                 }
             }
         }        
@@ -1119,6 +1124,7 @@ namespace AlneTix
                     _vProfile_pos_max = value;
                     //-------------------------
                     m_parent.mHidCom.UCMD_W_Request((int)MainForm.UsbRequestNumber.USB__SP_V_POSITION);
+                    m_parent.mHidCom.UCMD_RW_Request((int)MainForm.UsbRequestNumber.USB__SP_V_POSITION);
                 }
             }
         }
@@ -1140,6 +1146,7 @@ namespace AlneTix
                     _vProfile_vel_max = value;
                     //-------------------------
                     m_parent.mHidCom.UCMD_W_Request((int)MainForm.UsbRequestNumber.USB__SP_V_VELOCITY);
+                    m_parent.mHidCom.UCMD_RW_Request((int)MainForm.UsbRequestNumber.USB__SP_V_VELOCITY);
                 }
             }
         }
@@ -1161,6 +1168,7 @@ namespace AlneTix
                     _vProfile_acc_max = value;
                     //-------------------------
                     m_parent.mHidCom.UCMD_W_Request((int)MainForm.UsbRequestNumber.USB__SP_V_ACCELERATION);
+                    m_parent.mHidCom.UCMD_RW_Request((int)MainForm.UsbRequestNumber.USB__SP_V_ACCELERATION);
                 }
             }
         }

@@ -1,5 +1,7 @@
 using System;
 using System.Diagnostics;
+using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -59,6 +61,63 @@ namespace AlneTix.Tests
                 Thread.Sleep(5);
             }
             return done();
+        }
+
+        /// <summary>
+        /// What the drive answers to a read of code.
+        /// </summary>
+        public byte[] Stored(byte code)
+        {
+            byte[] reply = Drive.Answer(new byte[] { 0x01, code, 0 });
+            return reply.Skip(3).Take(reply[2]).ToArray();
+        }
+
+        /// <summary>
+        /// Raises an event of a control the way its input does, through the protected On... method.
+        /// </summary>
+        public static void Raise(Control control, string method, EventArgs args)
+        {
+            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { args.GetType() }, null)
+                .Invoke(control, new object[] { args });
+        }
+
+        public static void PressEnter(TextBox box, string text)
+        {
+            box.Text = text;
+            Raise(box, "OnPreviewKeyDown", new PreviewKeyDownEventArgs(Keys.Enter));
+        }
+
+        /// <summary>
+        /// Runs action; a modal dialog it opens is handed to onDialog, which must close it.
+        /// </summary>
+        public static void WithDialog(Action action, Action<Form> onDialog)
+        {
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                    if (dialog != null)
+                        onDialog(dialog);
+                };
+                timer.Start();
+                action();
+            }
+        }
+
+        /// <summary>
+        /// The text of the message box that action shows (closed at once), or null.
+        /// </summary>
+        public static string MessageOf(Action action)
+        {
+            string text = null;
+            WithDialog(action, dialog =>
+            {
+                FieldInfo field = dialog.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                text = field == null ? dialog.Text : (string)field.GetValue(dialog);
+                dialog.Close();
+            });
+            return text;
         }
 
         public void Dispose()

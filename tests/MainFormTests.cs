@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using AlneTix;
 using Xunit;
@@ -98,6 +99,32 @@ namespace AlneTix.Tests
                 Assert.Equal(cDev.activeColor, form.tb_i10.BackColor);
                 Assert.Equal("R4", form.tb_binary.Text);
                 Assert.Equal("R3", form.tb_paralel.Text);
+            }
+        }
+    
+        [Fact]
+        public void SplitAndGridButtonsChangeTheView()
+        {
+            using (MainForm form = new MainForm())
+            {
+                form.Show();
+                bool collapsed = form.splitContainer1.Panel2Collapsed;
+                DriveSession.Raise(form.btnSplit, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+                Assert.NotEqual(collapsed, form.splitContainer1.Panel2Collapsed);
+
+                form.btnCollapse.PerformClick();
+                GridItem root = form.propertyGrid1.SelectedGridItem;
+                while (root.Parent != null)
+                    root = root.Parent;
+                Assert.All(root.GridItems.Cast<GridItem>(), item => Assert.False(item.Expanded));
+                form.btnExpand.PerformClick();
+                Assert.All(root.GridItems.Cast<GridItem>(), item => Assert.True(item.Expanded));
+
+                DriveSession.Raise(form.btnSplit, "OnMouseEnter", EventArgs.Empty);
+                Assert.NotEqual(collapsed, form.splitContainer1.Panel2Collapsed);
+                form.chb_panelEN.Checked = true;
+                DriveSession.Raise(form.btnSplit, "OnMouseEnter", EventArgs.Empty);
+                Assert.Equal(collapsed, form.splitContainer1.Panel2Collapsed);
             }
         }
     }
