@@ -20,7 +20,7 @@ namespace AlneTix
 			Text = title;
 			FormBorderStyle = FormBorderStyle.FixedDialog;
 			StartPosition = FormStartPosition.CenterParent;
-			ClientSize = new Size(360, 420);
+			ClientSize = new Size(520, 420);
 			FlowLayoutPanel panel = new FlowLayoutPanel{Dock = DockStyle.Fill, FlowDirection = FlowDirection.TopDown, Padding = new Padding(9)};
 			signals = new CheckBox[names.Length];
 			for(int i = 0; i < names.Length; i++)

@@ -96,8 +96,7 @@ namespace AlneTix
         public static string[] ErrorNames =
         {
             "Za niskie napięcie", "Za wysokie napięcie", "Przeciążenie prądowe", "Przegrzanie",
-            "Błąd śledzenia", "Błąd enkodera", "Krańcówka MIN", "Krańcówka MAX", "Błąd bazowania",
-            "Błąd komunikacji"
+            "Błąd śledzenia", "Błąd enkodera", "Krańcówka MIN", "Krańcówka MAX", "Błąd bazowania"
         };
 
         public static string[] InputsNames = { "0.0", "0.1", "0.2", "0.3", "0.4", "0.5", "0.6", "0.7", "1.0", "1.1", "1.2" };

@@ -46,7 +46,10 @@ namespace AlneTix.Tests
         /// </summary>
         public void Settle()
         {
-            Assert.True(Pump(() => Form.mHidCom.OutFrames.Count == 0 && Form.mHidCom.InFrames.Count == 0));
+            Func<bool> idle = () => Form.mHidCom.OutFrames.Count == 0 && Form.mHidCom.InFrames.Count == 0;
+            Assert.True(Pump(idle));
+            Pump(() => false, 100);
+            Assert.True(Pump(idle));
         }
 
         /// <summary>
@@ -72,6 +75,11 @@ namespace AlneTix.Tests
             return reply.Skip(3).Take(reply[2]).ToArray();
         }
 
+        public static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true)[0];
+        }
+
         /// <summary>
         /// Raises an event of a control the way its input does, through the protected On... method.
         /// </summary>
@@ -88,7 +96,7 @@ namespace AlneTix.Tests
         }
 
         /// <summary>
-        /// Runs action; a modal dialog it opens is handed to onDialog, which must close it.
+        /// Runs action; the modal dialog it opens is handed to onDialog, which must close it.
         /// </summary>
         public static void WithDialog(Action action, Action<Form> onDialog)
         {
@@ -96,9 +104,11 @@ namespace AlneTix.Tests
             {
                 timer.Tick += delegate
                 {
-                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
-                    if (dialog != null)
-                        onDialog(dialog);
+                    Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                    if (dialog == null)
+                        return;
+                    timer.Stop();
+                    onDialog(dialog);
                 };
                 timer.Start();
                 action();

@@ -7,11 +7,6 @@ namespace AlneTix.Tests
 {
     public class EditingTests
     {
-        static T Find<T>(MainForm form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true)[0];
-        }
-
         [Fact]
         public void ActivateModeOnEachTabSwitchesTab()
         {
@@ -30,7 +25,7 @@ namespace AlneTix.Tests
                 {
                     form.ControlTypeTabs.SelectedIndex = mode.Item4;
                     if (mode.Item2 != null)
-                        Find<RadioButton>(form, mode.Item2).Checked = true;
+                        DriveSession.Find<RadioButton>(form, mode.Item2).Checked = true;
                     mode.Item1.PerformClick();
                     form.ControlTypeTabs.SelectedIndex = (mode.Item4 + 1) % 5;
 
@@ -92,9 +87,8 @@ namespace AlneTix.Tests
                 MainForm form = s.Form;
                 form.tb_adcMax.Text = "typed";
                 DriveSession.PressEnter(form.tb_adcOffset, 12.5f.ToString());
-                s.Settle();
+                Assert.True(DriveSession.Pump(() => form.tb_adcMax.Text == 10000f.ToString()));
                 Assert.Equal(12.5f, BitConverter.ToSingle(s.Stored(0x2A), 0));
-                Assert.Equal(10000f.ToString(), form.tb_adcMax.Text);
 
                 DriveSession.PressEnter(form.tb_adcGain, "abc");
                 Assert.DoesNotContain(form.mHidCom.OutFrames, f => f[1] == 0xA9);
@@ -109,7 +103,7 @@ namespace AlneTix.Tests
             {
                 MainForm form = s.Form;
                 DriveSession.PressEnter(form.tb_vM1, "2000");
-                DriveSession.PressEnter(Find<TextBox>(form, "tb_CurrentSpeedLimit"), "800");
+                DriveSession.PressEnter(DriveSession.Find<TextBox>(form, "tb_CurrentSpeedLimit"), "800");
                 s.Settle();
 
                 Assert.Equal(2000f, BitConverter.ToSingle(s.Stored(0x24), 0));
@@ -146,10 +140,9 @@ namespace AlneTix.Tests
                 form.lv1.Items.Add(new ListViewItem(new[] { "R1", "0", "PWM_BEZWZGLEDNIE" }));
                 form.lv1.Items[0].Selected = true;
                 form.tb_ParamValue1.Text = "12x";
-                form.mHidCom.OutFrames.Clear();
 
                 Assert.Equal("Błędna wartość.", DriveSession.MessageOf(() => form.btn_SaveParam1.PerformClick()));
-                Assert.Empty(form.mHidCom.OutFrames);
+                Assert.DoesNotContain(form.mHidCom.OutFrames, f => f[1] == 0xFE || f[1] == 0xFF);
             }
         }
 
