@@ -703,49 +703,100 @@ namespace AlneTix
                         Button_OnParamWrite(btn_SaveParam5, null);
                         break;
                     // Each pair of boxes writes the same property, so the last one confirmed wins.
-                    // These conversions are not wrapped, so text that does not parse raises
-                    // FormatException out of this handler.
+                    // Text that does not parse is ignored, as for the ADC boxes.
                     case "tb_pM1":
-                        mParametersProperty.pMaximumPosition = System.Convert.ToSingle(tb_pM1.Text);
+                        try
+                        {
+                            mParametersProperty.pMaximumPosition = System.Convert.ToSingle(tb_pM1.Text);
+                        }
+                        catch { }
                         break;
                     case "tb_pM2":
-                        mParametersProperty.pMaximumPosition = System.Convert.ToSingle(tb_pM2.Text);
+                        try
+                        {
+                            mParametersProperty.pMaximumPosition = System.Convert.ToSingle(tb_pM2.Text);
+                        }
+                        catch { }
                         break;
                     case "tb_pM3":
-                        mParametersProperty.vMaximumPosition = System.Convert.ToSingle(tb_pM3.Text);
+                        try
+                        {
+                            mParametersProperty.vMaximumPosition = System.Convert.ToSingle(tb_pM3.Text);
+                        }
+                        catch { }
                         break;
                     case "tb_pM4":
-                        mParametersProperty.vMaximumPosition = System.Convert.ToSingle(tb_pM4.Text);
+                        try
+                        {
+                            mParametersProperty.vMaximumPosition = System.Convert.ToSingle(tb_pM4.Text);
+                        }
+                        catch { }
                         break;
                     case "tb_vM1":
-                        mParametersProperty.pMaximumVelocity = System.Convert.ToSingle(tb_vM1.Text);
+                        try
+                        {
+                            mParametersProperty.pMaximumVelocity = System.Convert.ToSingle(tb_vM1.Text);
+                        }
+                        catch { }
                         break;
                     case "tb_vM2":
-                        mParametersProperty.pMaximumVelocity = System.Convert.ToSingle(tb_vM2.Text);
+                        try
+                        {
+                            mParametersProperty.pMaximumVelocity = System.Convert.ToSingle(tb_vM2.Text);
+                        }
+                        catch { }
                         break;
                     case "tb_vM3":
-                        mParametersProperty.vMaximumVelocity = System.Convert.ToSingle(tb_vM3.Text);
+                        try
+                        {
+                            mParametersProperty.vMaximumVelocity = System.Convert.ToSingle(tb_vM3.Text);
+                        }
+                        catch { }
                         break;
                     case "tb_vM4":
-                        mParametersProperty.vMaximumVelocity = System.Convert.ToSingle(tb_vM4.Text);
+                        try
+                        {
+                            mParametersProperty.vMaximumVelocity = System.Convert.ToSingle(tb_vM4.Text);
+                        }
+                        catch { }
                         break;
                     case "tb_aM1":
-                        mParametersProperty.pMaximumAcceleration = System.Convert.ToSingle(tb_aM1.Text);
+                        try
+                        {
+                            mParametersProperty.pMaximumAcceleration = System.Convert.ToSingle(tb_aM1.Text);
+                        }
+                        catch { }
                         break;
                     case "tb_aM2":
-                        mParametersProperty.pMaximumAcceleration = System.Convert.ToSingle(tb_aM2.Text);
+                        try
+                        {
+                            mParametersProperty.pMaximumAcceleration = System.Convert.ToSingle(tb_aM2.Text);
+                        }
+                        catch { }
                         break;
                     case "tb_aM3":
-                        mParametersProperty.vMaximumAcceleration = System.Convert.ToSingle(tb_aM3.Text);
+                        try
+                        {
+                            mParametersProperty.vMaximumAcceleration = System.Convert.ToSingle(tb_aM3.Text);
+                        }
+                        catch { }
                         break;
                     case "tb_aM4":
-                        mParametersProperty.vMaximumAcceleration = System.Convert.ToSingle(tb_aM4.Text);
+                        try
+                        {
+                            mParametersProperty.vMaximumAcceleration = System.Convert.ToSingle(tb_aM4.Text);
+                        }
+                        catch { }
                         break;
 
                     case "tb_CurrentSpeedLimit":
-                        // ToUInt16 accepts 0 to 65535. Negative or larger numbers raise
-                        // OverflowException, and non-numeric text raises FormatException.
-                        mParametersProperty.MotorSpeedMax_inTorqMode = System.Convert.ToUInt16(textbox.Text);
+                        // ToUInt16 accepts 0 to 65535. Negative or larger numbers and non-numeric
+                        // text are ignored.
+                        try
+                        {
+                            mParametersProperty.MotorSpeedMax_inTorqMode = System.Convert.ToUInt16(textbox.Text);
+                        }
+                        catch { }
                         break;
 
 

@@ -109,6 +109,10 @@ namespace AlneTix.Tests
                 Assert.Equal(2000f, BitConverter.ToSingle(s.Stored(0x24), 0));
                 Assert.True(DriveSession.Pump(() => form.tb_vM2.Text == "2000"));
                 Assert.Equal(800, BitConverter.ToUInt16(s.Stored(0x35), 0));
+
+                DriveSession.PressEnter(form.tb_vM1, "abc");
+                s.Settle();
+                Assert.Equal(2000f, BitConverter.ToSingle(s.Stored(0x24), 0));
             }
         }
 
