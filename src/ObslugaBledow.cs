@@ -114,6 +114,9 @@ namespace AlneTix
 
         void ObslugaBledowFormClosing(object sender, FormClosingEventArgs e)
         {
+            // Only the user's close is turned into a hide; application exit or shutdown closes it.
+            if (e.CloseReason != CloseReason.UserClosing)
+                return;
             this.Hide();
             // Cancelling keeps this instance alive so it can be shown again.
             e.Cancel = true;

@@ -85,7 +85,7 @@ namespace AlneTix.Tests
         /// </summary>
         public static void Raise(Control control, string method, EventArgs args)
         {
-            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { args.GetType() }, null)
+            control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { args.GetType() }, null)
                 .Invoke(control, new object[] { args });
         }
 

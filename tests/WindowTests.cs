@@ -127,6 +127,10 @@ namespace AlneTix.Tests
                 Menu(s.Form, 2).PerformClick();
                 Assert.Same(window, s.Form.mObsluga);
                 Assert.True(window.Visible);
+
+                FormClosingEventArgs exit = new FormClosingEventArgs(CloseReason.ApplicationExitCall, false);
+                DriveSession.Raise(window, "OnFormClosing", exit);
+                Assert.False(exit.Cancel);
             }
         }
     }
