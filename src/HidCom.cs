@@ -373,6 +373,9 @@ namespace AlneTix
             if (InFrames.Count > 0)
             {
                 byte[] frame = InFrames[0];
+                // The frame is removed before it is parsed, so a reply whose parsing throws does
+                // not stay at the head of the queue and block the replies after it.
+                InFrames.RemoveAt(0);
                 
                 if (frame[0] == 0x02)
                 {
@@ -928,10 +931,6 @@ namespace AlneTix
                 {
                     m_parent.propertyGrid1.Refresh();
                 }
-                
-                // The frame is removed only after it is parsed. If parsing throws, the same frame
-                // stays at the head of the queue and is tried again on the next call.
-                InFrames.RemoveAt(0);
             }
         }
         /// <summary>
@@ -1046,8 +1045,8 @@ namespace AlneTix
         }
 
         /// <summary>
-        /// Decodes the rest of the frame, not just length bytes, then trims. A NUL at position 0 is
-        /// not trimmed, because the test is &gt; 0. A length of 0 or less applies no cap.
+        /// Decodes the rest of the frame, not just length bytes, then trims at the first NUL. A
+        /// length of 0 or less applies no cap.
         /// </summary>
         public string ReadStringFromFrame(byte[] frame, int index, int length)
         {
@@ -1055,7 +1054,7 @@ namespace AlneTix
             string retval=System.Text.Encoding.UTF8.GetString(frame,index,(frame.Length - index));
             
             int test=retval.IndexOf('\0');
-            if( test > 0)
+            if( test >= 0)
             {
                 retval = retval.Substring(0, test);
             }
@@ -1187,8 +1186,8 @@ namespace AlneTix
                     diff = 59;
                 }
                 // msg is reused as the outgoing payload: [0]=next packet index, [1]=bytes wanted.
-                // This overwrites the reply frame in place, and that frame is still at the head of
-                // InFrames.
+                // This overwrites the reply frame in place, which ReadFrames has already taken
+                // off InFrames.
                 msg[0] = (byte)(packID + 1);
                 msg[1] = (byte)diff;
                 // cmd is the reply's command byte, so the follow-up request uses the same code.

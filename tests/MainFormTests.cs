@@ -103,6 +103,32 @@ namespace AlneTix.Tests
         }
     
         [Fact]
+        public void ReplyThatFailsToParseDoesNotBlockTheNext()
+        {
+            using (MainForm form = new MainForm())
+            {
+                byte[] shortId = new byte[64];
+                shortId[0] = 0x02;
+                shortId[1] = 0x05;
+                shortId[2] = 4;
+                byte[] name = new byte[64];
+                name[0] = 0x02;
+                name[1] = 0x01;
+                name[2] = 2;
+                name[3] = (byte)'D';
+                name[4] = (byte)'2';
+                form.mHidCom.AddFrame(shortId);
+                form.mHidCom.AddFrame(name);
+
+                Assert.ThrowsAny<Exception>(() => form.mHidCom.ReadFrames());
+                form.mHidCom.ReadFrames();
+
+                Assert.Equal("D2", form.tb_DeviceName.Text);
+                Assert.Empty(form.mHidCom.InFrames);
+            }
+        }
+
+        [Fact]
         public void SplitAndGridButtonsChangeTheView()
         {
             using (MainForm form = new MainForm())
