@@ -41,7 +41,8 @@ namespace AlneTix
  
             IntPtr structPtr = Marshal.AllocHGlobal(size);
  
-            Marshal.StructureToPtr(msg, structPtr, true);
+            // The buffer is fresh, so there is no old structure in it to free.
+            Marshal.StructureToPtr(msg, structPtr, false);
             Marshal.Copy(structPtr, data, 0, size);
             Marshal.FreeHGlobal(structPtr);
             return data;
@@ -52,12 +53,18 @@ namespace AlneTix
             int size = Marshal.SizeOf(typeof(T));
  
             IntPtr structPtr = Marshal.AllocHGlobal(size);
-            // data must hold at least SizeOf(T) bytes, because exactly that many are copied.
-            Marshal.Copy(data, 0, structPtr, size);
-            T msg = (T)Marshal.PtrToStructure(structPtr, typeof(T));
-            // The unmanaged buffer is freed once the structure has been copied out.
-            Marshal.FreeHGlobal(structPtr);
-            return msg;
+            try
+            {
+                // data must hold at least SizeOf(T) bytes, because exactly that many are copied.
+                Marshal.Copy(data, 0, structPtr, size);
+                return (T)Marshal.PtrToStructure(structPtr, typeof(T));
+            }
+            finally
+            {
+                // The unmanaged buffer is freed once the structure has been copied out, or the
+                // copy has failed.
+                Marshal.FreeHGlobal(structPtr);
+            }
         }
     }
 }
