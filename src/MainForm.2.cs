@@ -619,6 +619,7 @@ namespace AlneTix
             // closes.
             mHidCom.RequestPack<cDev.sSignalMap>(121);
             ConfigWindow.ShowDialog();
+            ConfigWindow.Dispose();
         }
 
         /// <summary>
