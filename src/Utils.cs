@@ -57,7 +57,8 @@ namespace AlneTix
             {
                 // data must hold at least SizeOf(T) bytes, because exactly that many are copied.
                 Marshal.Copy(data, 0, structPtr, size);
-                return (T)Marshal.PtrToStructure(structPtr, typeof(T));
+                T msg = (T)Marshal.PtrToStructure(structPtr, typeof(T));
+                return msg;
             }
             finally
             {
