@@ -62,17 +62,17 @@ namespace AlneTix
         {
             AckTable[cmd] = val;
         }
-        public bool GetActVal(int cmd)
+        public bool GetAckVal(int cmd)
         {
             return AckTable[cmd];
         }
         /// <summary>
         /// Returns the flag and clears it in the same call, so a second poll sees false until
-        /// another reply arrives. Use GetActVal to peek without consuming the flag.
+        /// another reply arrives. Use GetAckVal to peek without consuming the flag.
         /// </summary>
         public bool GetAck(int cmd)
         {
-            bool retVal = GetActVal(cmd);
+            bool retVal = GetAckVal(cmd);
             SetAckVal(cmd, false);
             return retVal;
         }
@@ -115,7 +115,7 @@ namespace AlneTix
             // requests for one setting collapse into one queued frame. Only the first match is
             // removed. The check compares against the byte-cast param, which for writes is the
             // 0x80-based code.
-            int idx = IsFrameInBuf((byte)param);
+            int idx = IndexOfFrameInBuf((byte)param);
             if (idx != -1)
             {
                 OutFrames.RemoveAt(idx);
@@ -1053,10 +1053,10 @@ namespace AlneTix
 
             string retval=System.Text.Encoding.UTF8.GetString(frame,index,(frame.Length - index));
             
-            int test=retval.IndexOf('\0');
-            if( test >= 0)
+            int nulIndex=retval.IndexOf('\0');
+            if( nulIndex >= 0)
             {
-                retval = retval.Substring(0, test);
+                retval = retval.Substring(0, nulIndex);
             }
             
             if (length > 0)
@@ -1125,7 +1125,7 @@ namespace AlneTix
         /// Returns the position of the first queued request whose command byte equals FrameID, or
         /// -1.
         /// </summary>
-        public int IsFrameInBuf(byte FrameID)
+        public int IndexOfFrameInBuf(byte FrameID)
         {
             foreach (byte[] item in OutFrames)
             {

@@ -29,15 +29,15 @@ namespace AlneTix
                 mParametersProperty._ModeOfController       = (ParametersProperty.eControllerMode)cDev.InfoFrame.DriverMode;
                 
                 // Driver state.
-                Int32 _idx   = (Int32)mParametersProperty.StateOfDevice;
+                Int32 _stateIdx = (Int32)mParametersProperty.StateOfDevice;
                 // Any index of 5 or more shows entry 0 of DriverModeNames instead of indexing past
                 // the array.
-                tb_Status_DriverState.Text        = cDev.DriverModeNames[ _idx < 5 ? _idx : 0 ];
+                tb_Status_DriverState.Text        = cDev.DriverModeNames[ _stateIdx < 5 ? _stateIdx : 0 ];
 
                 // Controller state.
-                Int32 _idxa    = (Int32)mParametersProperty.ModeOfController;
+                Int32 _modeIdx = (Int32)mParametersProperty.ModeOfController;
                 // Any index of 10 or more shows entry 0 of ControlerModeNames.
-                tb_Status_ControllerState.Text     = cDev.ControlerModeNames[ _idxa < 10 ? _idxa : 0 ];
+                tb_Status_ControllerState.Text     = cDev.ControlerModeNames[ _modeIdx < 10 ? _modeIdx : 0 ];
 
                 tb_MotorPosition_steps.Text         = cDev.InfoFrame.Position_steps.ToString("N0");
                 tb_MotorSpeed_rpm.Text              = cDev.InfoFrame.MeanSpeed_rpm.ToString("N2");
@@ -104,21 +104,21 @@ namespace AlneTix
                 
                 // Setpoints.
                 UInt32 read_binary = (cDev.InfoFrame.Signals & 0x0F00u) >> 8;
-                UInt32 read_multifuncionin = 0;
+                UInt32 read_parallel = 0;
                 // Bits 8 to 17 of Signals are scanned from the low end, and the first set bit j
                 // gives register j+1. For example, Signals = 0x0400 sets only bit 10, so j = 2 and
                 // the display shows R3.
-                for (Int32 _j = 0; _j < 10; _j++) { if((((UInt32)(cDev.InfoFrame.Signals >> 8)) & ((UInt32)(1 << _j))) > 0) { read_multifuncionin = (UInt32)(_j+1); break; } } 
+                for (Int32 _j = 0; _j < 10; _j++) { if((((UInt32)(cDev.InfoFrame.Signals >> 8)) & ((UInt32)(1 << _j))) > 0) { read_parallel = (UInt32)(_j+1); break; } } 
 
                 // Bits 8 to 11 of Signals are read as a 4-bit number, so 0x0400 gives 4 and shows
                 // R4. Codes 1 to 15 show R1 to R15, and a code of 0 is shown as R16, so the
                 // display covers all sixteen registers.
                 read_binary = read_binary == 0 ? 16 : read_binary;
                 // When none of the ten bits is set, the parallel display also falls back to R16.
-                read_multifuncionin = read_multifuncionin == 0 ? 16 : read_multifuncionin;
+                read_parallel = read_parallel == 0 ? 16 : read_parallel;
 
                 tb_binary.Text = "R" + read_binary.ToString();
-                tb_paralel.Text = "R" + read_multifuncionin.ToString();
+                tb_paralel.Text = "R" + read_parallel.ToString();
 
                 tb_PosError.Text = cDev.InfoFrame.PosError.ToString("N0");
                 tb_SpeedError.Text = cDev.InfoFrame.SpeedError.ToString("N0");
@@ -270,10 +270,10 @@ namespace AlneTix
         {
             // Apart from returning it, this sets offset_by_active_tab. A null sender or an
             // unlisted name returns the last offset used.
-            ListView list2 = my_listview as ListView;
-            if(list2 != null) 
+            ListView list = my_listview as ListView;
+            if(list != null) 
             {
-                switch (list2.Name)
+                switch (list.Name)
                 {
                     case "lv1":
                         offset_by_active_tab = 0;
@@ -303,19 +303,19 @@ namespace AlneTix
         /// <param name="e"></param>
         private void ListView_SelectedIndexChanged(object sender, EventArgs e)
         {
-            ListView MyListBox = sender as ListView;
-            Actual_lv = MyListBox;
+            ListView MyListView = sender as ListView;
+            Actual_lv = MyListView;
             // This must run before the loop, so that cb_setpoint, cb_type and tb_value point at
             // the editors of the tab being clicked.
-            Select_ParamControls(MyListBox);
+            Select_ParamControls(MyListView);
             
-            foreach(ListViewItem SelectedItemCollection in MyListBox.SelectedItems) 
+            foreach(ListViewItem SelectedItem in MyListView.SelectedItems) 
             {
                 // SubItems[0] holds the "Rn" row text. If cb_setpoint has no such item, IndexOf
                 // returns -1 and the selection is cleared.
-                cb_setpoint.SelectedIndex = cb_setpoint.Items.IndexOf(SelectedItemCollection.SubItems[0].Text);
-                tb_value.Text = SelectedItemCollection.SubItems[1].Text;
-                cb_type.SelectedIndex = cb_type.FindStringExact(SelectedItemCollection.SubItems[2].Text);
+                cb_setpoint.SelectedIndex = cb_setpoint.Items.IndexOf(SelectedItem.SubItems[0].Text);
+                tb_value.Text = SelectedItem.SubItems[1].Text;
+                cb_type.SelectedIndex = cb_type.FindStringExact(SelectedItem.SubItems[2].Text);
 
                 // A type text that cb_type cannot match exactly falls back to its first entry.
                 if(cb_type.SelectedIndex < 0) 
@@ -371,10 +371,10 @@ namespace AlneTix
         {
             try
             {
-                UInt16 offset2 = Get_SetpointTableOffset_by_lv(Actual_lv);
+                UInt16 offset = Get_SetpointTableOffset_by_lv(Actual_lv);
                 // Converts the row label to an absolute table index, label number plus offset
                 // minus 1. For example, "R5" on lv2 gives 5 + 16 - 1 = 20.
-                UInt16 set_cb_setpoint = (UInt16)(Convert.ToUInt16(cb_setpoint.Text.Replace("R", "")) + offset2 - 1);
+                UInt16 set_cb_setpoint = (UInt16)(Convert.ToUInt16(cb_setpoint.Text.Replace("R", "")) + offset - 1);
                 Int32 set_tb_value     = Convert.ToInt32(tb_value.Text);
                 Byte set_cb_type      = (Byte)((ParametersProperty.eSetpointType)Enum.Parse(typeof(ParametersProperty.eSetpointType), cb_type.Text));
                 
