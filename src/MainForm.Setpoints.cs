@@ -17,9 +17,9 @@ namespace AlneTix
         /// </summary>
         public void UpdateStatusParam() 
         {
-            // Everything below runs only when GetAck(33) returns true. Otherwise every field and
-            // colour keeps the value from the previous call.
-            if(mHidCom.GetAck(33)) 
+            // Everything below runs only when the status record has been acknowledged. Otherwise
+            // every field and colour keeps the value from the previous call.
+            if(mHidCom.GetAck((int)cDev.eUcmd.READ_INFORMATION_STATUS)) 
             {
                 mParametersProperty._MotorPosition_steps    = cDev.InfoFrame.Position_steps;
                 mParametersProperty._MotorSpeed_rpm         = cDev.InfoFrame.MeanSpeed_rpm;
@@ -32,12 +32,12 @@ namespace AlneTix
                 Int32 _stateIdx = (Int32)mParametersProperty.StateOfDevice;
                 // Any index of 5 or more shows entry 0 of DriverModeNames instead of indexing past
                 // the array.
-                tb_Status_DriverState.Text        = cDev.DriverModeNames[ _stateIdx < 5 ? _stateIdx : 0 ];
+                tb_Status_DriverState.Text        = cDev.DriverModeNames[ _stateIdx < cDev.DriverModeNames.Length ? _stateIdx : 0 ];
 
                 // Controller state.
                 Int32 _modeIdx = (Int32)mParametersProperty.ModeOfController;
                 // Any index of 10 or more shows entry 0 of ControlerModeNames.
-                tb_Status_ControllerState.Text     = cDev.ControlerModeNames[ _modeIdx < 10 ? _modeIdx : 0 ];
+                tb_Status_ControllerState.Text     = cDev.ControlerModeNames[ _modeIdx < cDev.ControlerModeNames.Length ? _modeIdx : 0 ];
 
                 tb_MotorPosition_steps.Text         = cDev.InfoFrame.Position_steps.ToString("N0");
                 tb_MotorSpeed_rpm.Text              = cDev.InfoFrame.MeanSpeed_rpm.ToString("N2");
@@ -406,10 +406,10 @@ namespace AlneTix
             // nothing here catches it.
             UInt16 _SetpointIdx = System.Convert.ToUInt16(btn.Text.Replace("R", ""));
 
-            // The index is stored before command 49 is sent, and the text box then shows the value
-            // held in the table for that index.
+            // The index is stored before it is written to the drive, and the text box then shows
+            // the value held in the table for that index.
             mParametersProperty._Modbus_SP = (UInt16)(_SetpointIdx);
-            mHidCom.UCMD_W_Request(49);
+            mHidCom.UCMD_W_Request((int)UsbRequestNumber.USB__SP_MODBUS_INDEX);
 
             tb_MODBUS_value.Text = mParametersProperty.GetSPvalue_FromTab(_SetpointIdx).ToString();
         }

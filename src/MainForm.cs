@@ -645,9 +645,8 @@ namespace AlneTix
         {
             TextBox textbox = sender as TextBox;
 
-            // KeyValue 13 is Enter. Values are applied only when Enter is pressed, not while
-            // typing.
-            if (e.KeyValue == 13)
+            // Values are applied only when Enter is pressed, not while typing.
+            if (e.KeyCode == Keys.Enter)
             {
                 switch (textbox.Name)
                 {

@@ -72,12 +72,13 @@ namespace AlneTix
             // timer keeps ticking.
             if (this.Visible)
             {
-                m_parent.mHidCom.UCMD_RW_Request(59);
-                m_parent.mHidCom.RequestPack<cDev.sInfoFrame>(33);
+                m_parent.mHidCom.UCMD_RW_Request((int)MainForm.UsbRequestNumber.USB__SP_ERROR_MASK);
+                m_parent.mHidCom.RequestPack<cDev.sInfoFrame>((int)cDev.eUcmd.READ_INFORMATION_STATUS);
 
-                // Checkboxes are refreshed from the device mask only after acknowledgement 59.
-                // Setting Checked here raises chb_CheckedChanged, which writes the same bit back.
-                if (m_parent.mHidCom.GetAck(59))
+                // Checkboxes are refreshed from the device mask only after the mask read is
+                // acknowledged. Setting Checked here raises chb_CheckedChanged, which writes the
+                // same bit back.
+                if (m_parent.mHidCom.GetAck((int)MainForm.UsbRequestNumber.USB__SP_ERROR_MASK))
                 {
                     for (int i = 0; i < cDev.ErrorNames.Length; i++)
                     {
