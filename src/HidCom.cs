@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using AlneTix;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
 
@@ -999,9 +998,6 @@ namespace AlneTix
         /// </summary>
         public void Read_SetpointFrame(byte cmd, byte[] msg)
         {
-            // This value is read but never used in the parsing below.
-            int len = msg[2];
-
             ushort tab_idx = BitConverter.ToUInt16(msg, 3);
             switch (cmd)
             {                
@@ -1216,8 +1212,7 @@ namespace AlneTix
             int pack_idx = 0;
             int length = 0;
             
-            byte[] serializedMsg=new byte[size];
-            serializedMsg = Utils.SerializeMessage(TransmitedObject);
+            byte[] serializedMsg = Utils.SerializeMessage(TransmitedObject);
 
             // One msg array is reused for every packet. This works because UCMD_RW_Request copies
             // it into a new frame at once. The frame's length byte is length + 2.

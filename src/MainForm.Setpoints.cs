@@ -55,7 +55,7 @@ namespace AlneTix
                 // its last value. ProgressBar.Value throws when set outside Minimum..Maximum.
                 if((cDev.InfoFrame.AIN_voltage_mV < 10000) && (cDev.InfoFrame.AIN_voltage_mV >= 0)) 
                 {
-                    pg_adc.Value                    = (Int32)cDev.InfoFrame.AIN_voltage_mV;
+                    pg_adc.Value                    = cDev.InfoFrame.AIN_voltage_mV;
                 }
 
                 // Input bits 0 to 7 map to tb_i0..tb_i7 and bits 8 to 10 to tb_i10..tb_i12. For
@@ -108,7 +108,7 @@ namespace AlneTix
                 // Bits 8 to 17 of Signals are scanned from the low end, and the first set bit j
                 // gives register j+1. For example, Signals = 0x0400 sets only bit 10, so j = 2 and
                 // the display shows R3.
-                for (Int32 _j = 0; _j < 10; _j++) { if((((UInt32)(cDev.InfoFrame.Signals >> 8)) & ((UInt32)(1 << _j))) > 0) { read_parallel = (UInt32)(_j+1); break; } } 
+                for (Int32 _j = 0; _j < 10; _j++) { if(((cDev.InfoFrame.Signals >> 8) & ((UInt32)(1 << _j))) > 0) { read_parallel = (UInt32)(_j+1); break; } } 
 
                 // Bits 8 to 11 of Signals are read as a 4-bit number, so 0x0400 gives 4 and shows
                 // R4. Codes 1 to 15 show R1 to R15, and a code of 0 is shown as R16, so the
@@ -138,20 +138,19 @@ namespace AlneTix
         /// <param name="offset">offset wzgłedem którego będą odczytane wartości z tablicy "ustawień"</param>
         public void ListView_Fill(ListView inList, Int32 offset)
         {
-            ListView _list = inList;
             // Clear() removes columns as well as items, so the three columns are added again on
             // every fill.
-            _list.Clear();
+            inList.Clear();
 
-            _list.View = System.Windows.Forms.View.Details;
+            inList.View = System.Windows.Forms.View.Details;
             // The trailing spaces in the header texts set the column widths, because width -2
             // sizes each column to its header text.
-            _list.Columns.Add("Rejestr        ");
-            _list.Columns.Add("Wartość          ");
-            _list.Columns.Add("Typ            ");
-            _list.Columns[0].Width = -2;
-            _list.Columns[1].Width = -2;
-            _list.Columns[2].Width = -2;
+            inList.Columns.Add("Rejestr        ");
+            inList.Columns.Add("Wartość          ");
+            inList.Columns.Add("Typ            ");
+            inList.Columns[0].Width = -2;
+            inList.Columns[1].Width = -2;
+            inList.Columns[2].Width = -2;
             // Rows R1..R16 read table entries offset..offset+15. Both setpoint arrays must
             // therefore hold at least offset + 16 entries, for example 80 for lv5.
             for(Int32 i = 1; i <= 16; i++) 
@@ -161,10 +160,9 @@ namespace AlneTix
                 row.Text = "R" + i.ToString("0");
                 row.SubItems.Add(mParametersProperty._modbus_SetpointValue[i + offset - 1].ToString());
                 row.SubItems.Add(mParametersProperty._modbus_SetpointType[i + offset - 1].ToString());
-                _list.Items.Add(row);
+                inList.Items.Add(row);
             }
 
-            inList = _list;
             inList.Update();
         }
 
@@ -360,7 +358,6 @@ namespace AlneTix
                     tb_value    = tb_ParamValue5;
                     break;
             }
-            return ; 
         }
         /// <summary>
         /// Przycisk do nagrywania nastaw pochodzących z suwaków
@@ -408,7 +405,7 @@ namespace AlneTix
 
             // The index is stored before it is written to the drive, and the text box then shows
             // the value held in the table for that index.
-            mParametersProperty._Modbus_SP = (UInt16)(_SetpointIdx);
+            mParametersProperty._Modbus_SP = _SetpointIdx;
             mHidCom.UCMD_W_Request((int)UsbRequestNumber.USB__SP_MODBUS_INDEX);
 
             tb_MODBUS_value.Text = mParametersProperty.GetSPvalue_FromTab(_SetpointIdx).ToString();

@@ -376,8 +376,8 @@ namespace AlneTix
                     // its own index, so byte 2 is 2 and byte 63 is 63.
                     byte[] txbuf = new byte[64];
 
-                    txbuf[0] = (byte)0x01;
-                    txbuf[1] = (byte)0x01;
+                    txbuf[0] = 0x01;
+                    txbuf[1] = 0x01;
 
                     for (int i = 2; i < 64; i++)
                     {

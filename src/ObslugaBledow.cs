@@ -55,15 +55,13 @@ namespace AlneTix
         {
             CheckBox tmpChk = sender as CheckBox;
             int bit = (int)tmpChk.Tag;
-            ushort newErrorMask = 0;
 
             // Clear this fault's bit first, then set it again only if checked. The cast keeps the
             // low 16 bits.
-            newErrorMask = (ushort)(m_parent.mParametersProperty.ErrorMask & ~(1 << bit));
-            m_parent.mParametersProperty.ErrorMask = newErrorMask;
+            m_parent.mParametersProperty.ErrorMask = (ushort)(m_parent.mParametersProperty.ErrorMask & ~(1 << bit));
 
             if(tmpChk.Checked)
-                m_parent.mParametersProperty.ErrorMask |= (ushort)(Convert.ToUInt16(1) << bit);
+                m_parent.mParametersProperty.ErrorMask |= (ushort)(1 << bit);
         }
 
         void Timer1Tick(object sender, EventArgs e)

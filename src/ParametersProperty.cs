@@ -1628,7 +1628,7 @@ namespace AlneTix
                 {
                     // The description gives 0.47-10 Ohm, but the float is forwarded without a
                     // range check.
-                    _ResistorResistance = value;;
+                    _ResistorResistance = value;
                     //-------------------------
                     m_parent.mHidCom.UCMD_W_Request((int)MainForm.UsbRequestNumber.USB__SP_BRAKERESISTOR_RESISTANCE);
                 }
